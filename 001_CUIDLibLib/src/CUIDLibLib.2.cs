@@ -37,7 +37,7 @@ namespace CUIDLibLib
     }
 
     [ComImport, Guid("E27B413D-94D5-48EC-AFAD-789685A6CCEB"), TypeLibType((short) 0x10c0)]
-    public interface ICUIDButton : ICUIDControl
+    public partial interface ICUIDButton : ICUIDControl
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -267,6 +267,10 @@ namespace CUIDLibLib
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern ICUIDControl GetControlByName([MarshalAs(UnmanagedType.BStr), In] string bstrName);
+        public virtual extern event _ICUIDWindowEvents_OnButtonClickEventHandler OnButtonClick;
+        public virtual extern event _ICUIDWindowEvents_OnInitializeEventHandler OnInitialize;
+        public virtual extern event _ICUIDWindowEvents_OnSizeEventHandler OnSize;
+        public virtual extern event _ICUIDWindowEvents_OnSpinCtrlValueChangedEventHandler OnSpinCtrlValueChanged;
     }
 
     [ComImport, Guid("3D9044F6-5620-445A-A964-1C59B14FD913"), ClassInterface((short) 0), TypeLibType((short) 2), ComSourceInterfaces("CUIDLibLib._ICUIDWindowDirectEvents\0\0")]

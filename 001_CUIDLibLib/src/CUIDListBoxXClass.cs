@@ -79,7 +79,19 @@ namespace CUIDLibLib {
         public virtual extern void DeleteItemByIndex([System.Runtime.InteropServices.In()] int nIndex);
         
         /// <summary>
-        /// This method carries DispId 11, and no member of this class uses DispId 10.
+        /// The property's getter and setter share DispId 10.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        public virtual extern bool AllowMultiSelect {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+            [param: System.Runtime.InteropServices.In()]
+            set;
+        }
+        
+        /// <summary>
+        /// This method carries DispId 11, after AllowMultiSelect's DispId 10.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(11)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]

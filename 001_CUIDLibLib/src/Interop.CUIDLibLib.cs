@@ -133,6 +133,18 @@ namespace CUIDLibLib
         [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern CUIDControlBaseX GetBase();
+
+        [DispId(2)]
+        public virtual extern string Caption
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
     }
 
     [ComImport]

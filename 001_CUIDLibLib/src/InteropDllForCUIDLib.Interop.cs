@@ -39,6 +39,30 @@ namespace CUIDLibLib {
             Finalize();
             System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Under the lock on the provider, unadvises every sink in the list and releases the
+        /// connection point, when one is held. A failure is swallowed, since teardown must not
+        /// throw.
+        /// </summary>
+        public void Finalize() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int cSinks = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < cSinks; i++) {
+                        _ICUIDScrollBarXEvents_SinkHelper pSink = (_ICUIDScrollBarXEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(pSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 
     #endregion
@@ -69,6 +93,25 @@ namespace CUIDLibLib {
             Finalize();
             System.GC.SuppressFinalize(this);
         }
+
+        public void Finalize() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int cSinks = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < cSinks; i++) {
+                        _ICUIDSliderCtrlXEvents_SinkHelper pSink = (_ICUIDSliderCtrlXEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(pSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 
     #endregion
@@ -97,6 +140,25 @@ namespace CUIDLibLib {
         public void Dispose() {
             Finalize();
             System.GC.SuppressFinalize(this);
+        }
+
+        public void Finalize() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int cSinks = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < cSinks; i++) {
+                        _ICUIDSysLinkCtrlXEvents_SinkHelper pSink = (_ICUIDSysLinkCtrlXEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(pSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
     }
 
@@ -127,6 +189,25 @@ namespace CUIDLibLib {
             Finalize();
             System.GC.SuppressFinalize(this);
         }
+
+        public void Finalize() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int cSinks = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < cSinks; i++) {
+                        _ICUIDListBoxXEvents_SinkHelper pSink = (_ICUIDListBoxXEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(pSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 
     #endregion
@@ -155,6 +236,25 @@ namespace CUIDLibLib {
         public void Dispose() {
             Finalize();
             System.GC.SuppressFinalize(this);
+        }
+
+        public void Finalize() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int cSinks = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < cSinks; i++) {
+                        _ICUIDComboBoxXEvents_SinkHelper pSink = (_ICUIDComboBoxXEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(pSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
     }
 
@@ -185,6 +285,25 @@ namespace CUIDLibLib {
             Finalize();
             System.GC.SuppressFinalize(this);
         }
+
+        public void Finalize() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int cSinks = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < cSinks; i++) {
+                        _ICUIDTreeCtrlXEvents_SinkHelper pSink = (_ICUIDTreeCtrlXEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(pSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 
     #endregion
@@ -213,6 +332,25 @@ namespace CUIDLibLib {
         public void Dispose() {
             Finalize();
             System.GC.SuppressFinalize(this);
+        }
+
+        public void Finalize() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int cSinks = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < cSinks; i++) {
+                        _ICUIDRadioButtonXEvents_SinkHelper pSink = (_ICUIDRadioButtonXEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(pSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
     }
 
@@ -243,6 +381,25 @@ namespace CUIDLibLib {
             Finalize();
             System.GC.SuppressFinalize(this);
         }
+
+        public void Finalize() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int cSinks = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < cSinks; i++) {
+                        _ICUIDCheckBoxEvents_SinkHelper pSink = (_ICUIDCheckBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(pSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 
     #endregion
@@ -271,6 +428,25 @@ namespace CUIDLibLib {
         public void Dispose() {
             Finalize();
             System.GC.SuppressFinalize(this);
+        }
+
+        public void Finalize() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int cSinks = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < cSinks; i++) {
+                        _ICUIDHotKeyCtrlXEvents_SinkHelper pSink = (_ICUIDHotKeyCtrlXEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(pSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
     }
 
@@ -507,6 +683,30 @@ namespace CUIDLibLib {
             }
         }
         /// <summary>
+        /// C# does not take the public add_ and remove_ methods above as the accessors of the
+        /// interface's events, so each event is implemented explicitly and calls them.
+        /// </summary>
+        event _ICUIDWindowEvents_OnButtonClickEventHandler _ICUIDWindowEvents_Event.OnButtonClick {
+            add { add_OnButtonClick(value); }
+            remove { remove_OnButtonClick(value); }
+        }
+
+        event _ICUIDWindowEvents_OnInitializeEventHandler _ICUIDWindowEvents_Event.OnInitialize {
+            add { add_OnInitialize(value); }
+            remove { remove_OnInitialize(value); }
+        }
+
+        event _ICUIDWindowEvents_OnSizeEventHandler _ICUIDWindowEvents_Event.OnSize {
+            add { add_OnSize(value); }
+            remove { remove_OnSize(value); }
+        }
+
+        event _ICUIDWindowEvents_OnSpinCtrlValueChangedEventHandler _ICUIDWindowEvents_Event.OnSpinCtrlValueChanged {
+            add { add_OnSpinCtrlValueChanged(value); }
+            remove { remove_OnSpinCtrlValueChanged(value); }
+        }
+
+        /// <summary>
         /// m_ConnectionPoint and m_aEventSinkHelpers are null together until the first add and
         /// again after the last remove. Both are changed only while the lock on this provider is
         /// held.
@@ -530,6 +730,25 @@ namespace CUIDLibLib {
         public void Dispose() {
             Finalize();
             System.GC.SuppressFinalize(this);
+        }
+
+        public void Finalize() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int cSinks = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < cSinks; i++) {
+                        _ICUIDWindowEvents_SinkHelper pSink = (_ICUIDWindowEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(pSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
     }
 
@@ -560,6 +779,25 @@ namespace CUIDLibLib {
         public void Dispose() {
             Finalize();
             System.GC.SuppressFinalize(this);
+        }
+
+        public void Finalize() {
+            try {
+                System.Threading.Monitor.Enter(this);
+                if (m_ConnectionPoint != null) {
+                    int cSinks = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < cSinks; i++) {
+                        _ICUIDTabCtrlXEvents_SinkHelper pSink = (_ICUIDTabCtrlXEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(pSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
     }
 
