@@ -4,8 +4,8 @@ namespace CUIDLibLib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The other part of ICUIDButton, with its attributes and GetBase, stands in 001 and is
-    /// compiled first, so Caption follows GetBase in the vtable.
+    /// The other part of ICUIDButton, with its attributes and GetBase, stands in
+    /// CUIDLibLib.2.cs and is compiled first, so Caption follows GetBase in the vtable.
     /// </summary>
     public partial interface ICUIDButton : ICUIDControl
     {
