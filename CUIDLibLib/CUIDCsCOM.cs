@@ -5,7 +5,8 @@ namespace CUIDLibLib
 
     /// <summary>
     /// The other part of ICUIDButton, with its attributes and GetBase, stands in
-    /// CUIDLibLib.2.cs and is compiled first, so Caption follows GetBase in the vtable.
+    /// CUIDLibLib.InterfacesAndClasses.cs and is compiled first, so Caption follows GetBase in
+    /// the vtable.
     /// </summary>
     public partial interface ICUIDButton : ICUIDControl
     {
