@@ -4,7 +4,7 @@ namespace CUIDLibLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("9EB4D4AD-0E3A-495B-A4AC-AE1330BD3509")]
     public class CUIDConvertClass : ICUIDConvert, CUIDConvert {
         

@@ -4,7 +4,7 @@ namespace CUIDLibLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("D8893F69-7E36-4E96-A670-BAAAF942C003")]
     public class CUIDDateTimePickerXClass : ICUIDDateTimePickerX, CUIDDateTimePickerX {
         

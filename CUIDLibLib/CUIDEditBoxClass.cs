@@ -4,7 +4,7 @@ namespace CUIDLibLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("7B17E45D-748C-4927-9B2C-59AB24CA80A1")]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("CUIDLibLib._ICUIDEditBoxEvents\0\0")]
     public class CUIDEditBoxClass : ICUIDEditBox, CUIDEditBox, _ICUIDEditBoxEvents_Event {

@@ -4,7 +4,7 @@ namespace CUIDLibLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("C3FB46E3-D81B-438B-89EA-166B46152A86")]
     public class CUIDFormClass : ICUIDForm, CUIDForm {
         

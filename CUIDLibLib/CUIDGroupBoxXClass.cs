@@ -4,7 +4,7 @@ namespace CUIDLibLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("93050144-9459-4778-987E-6CFDAA25CFD7")]
     public class CUIDGroupBoxXClass : ICUIDGroupBoxX, CUIDGroupBoxX {
         

@@ -4,7 +4,7 @@ namespace CUIDLibLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("7C1C2B84-D970-4226-A980-2DFB00911F7E")]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("CUIDLibLib._ICUIDHotKeyCtrlXEvents\0\0")]
     public class CUIDHotKeyCtrlXClass : ICUIDHotKeyCtrlX, CUIDHotKeyCtrlX, _ICUIDHotKeyCtrlXEvents_Event {

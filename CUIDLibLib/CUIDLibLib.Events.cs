@@ -6,82 +6,82 @@ namespace CUIDLibLib
     /// Event source interfaces, dispatch-only like _ICUIDWindowEvents. Their sink helpers implement
     /// no callbacks, so none is declared here.
     /// </summary>
-    [ComImport, InterfaceType((short) 2), Guid("C687E4B4-35B3-4357-8D7E-5DE815CC8494"), TypeLibType((short) 4096)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("C687E4B4-35B3-4357-8D7E-5DE815CC8494"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _ICUIDButtonEvents
     {
     }
 
-    [ComImport, InterfaceType((short) 2), Guid("8386801A-6F1B-4803-A3E2-B2F2AB119680"), TypeLibType((short) 4096)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("8386801A-6F1B-4803-A3E2-B2F2AB119680"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _ICUIDCheckBoxEvents
     {
     }
 
-    [ComImport, InterfaceType((short) 2), Guid("35F743F9-D560-4EA0-8E58-4494873A2C55"), TypeLibType((short) 4096)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("35F743F9-D560-4EA0-8E58-4494873A2C55"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _ICUIDComboBoxXEvents
     {
     }
 
-    [ComImport, InterfaceType((short) 2), Guid("EB64F6AC-D5AE-4DC8-AD59-334FCC1B3D49"), TypeLibType((short) 4096)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("EB64F6AC-D5AE-4DC8-AD59-334FCC1B3D49"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _ICUIDEditBoxEvents
     {
     }
 
-    [ComImport, InterfaceType((short) 2), Guid("7596E112-D97E-4884-A1CE-9AE2EB8F0BB1"), TypeLibType((short) 4096)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("7596E112-D97E-4884-A1CE-9AE2EB8F0BB1"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _ICUIDHotKeyCtrlXEvents
     {
     }
 
-    [ComImport, InterfaceType((short) 2), Guid("21A1DA9C-1A54-4485-A1D3-0E09A6BDAF09"), TypeLibType((short) 4096)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("21A1DA9C-1A54-4485-A1D3-0E09A6BDAF09"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _ICUIDListBoxXEvents
     {
     }
 
-    [ComImport, InterfaceType((short) 2), Guid("B3137884-54C6-41E7-BD42-55E6FCBC34D2"), TypeLibType((short) 4096)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("B3137884-54C6-41E7-BD42-55E6FCBC34D2"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _ICUIDListCtrlXEvents
     {
     }
 
-    [ComImport, InterfaceType((short) 2), Guid("962F50A3-37E3-43C3-A6F7-4E7CA460A439"), TypeLibType((short) 4096)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("962F50A3-37E3-43C3-A6F7-4E7CA460A439"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _ICUIDProgressCtrlXEvents
     {
     }
 
-    [ComImport, InterfaceType((short) 2), Guid("EE1CBC46-97FC-4D96-97D1-C96845DAC3BE"), TypeLibType((short) 4096)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("EE1CBC46-97FC-4D96-97D1-C96845DAC3BE"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _ICUIDRadioButtonXEvents
     {
     }
 
-    [ComImport, InterfaceType((short) 2), Guid("1FC8A3F2-D582-4044-9B83-A64AF03AA01E"), TypeLibType((short) 4096)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("1FC8A3F2-D582-4044-9B83-A64AF03AA01E"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _ICUIDScrollBarXEvents
     {
     }
 
-    [ComImport, InterfaceType((short) 2), Guid("2397A8C5-576F-4DE5-B5B2-424012932CEE"), TypeLibType((short) 4096)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("2397A8C5-576F-4DE5-B5B2-424012932CEE"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _ICUIDSliderCtrlXEvents
     {
     }
 
-    [ComImport, InterfaceType((short) 2), Guid("E961E487-BA40-4F7F-9E15-A25ECDCA94E4"), TypeLibType((short) 4096)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("E961E487-BA40-4F7F-9E15-A25ECDCA94E4"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _ICUIDSpinCtrlXEvents
     {
     }
 
-    [ComImport, InterfaceType((short) 2), Guid("B0624126-A3C4-4C87-BB5F-E097C7B15647"), TypeLibType((short) 4096)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("B0624126-A3C4-4C87-BB5F-E097C7B15647"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _ICUIDSysLinkCtrlXEvents
     {
     }
 
-    [ComImport, InterfaceType((short) 2), Guid("460F954F-CFE2-41EF-B381-844BBFDBEE76"), TypeLibType((short) 4096)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("460F954F-CFE2-41EF-B381-844BBFDBEE76"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _ICUIDTabCtrlXEvents
     {
     }
 
-    [ComImport, InterfaceType((short) 2), Guid("02B62164-905A-4348-85A6-2B793B205CF9"), TypeLibType((short) 4096)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("02B62164-905A-4348-85A6-2B793B205CF9"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _ICUIDTreeCtrlXEvents
     {
     }
 
-    [ComImport, InterfaceType((short) 2), Guid("F5A9B703-A40C-4D5A-9DE8-A6FB2D97D8EA"), TypeLibType((short) 4096)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("F5A9B703-A40C-4D5A-9DE8-A6FB2D97D8EA"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _ICUIDWindowDirectEvents
     {
     }

@@ -125,7 +125,7 @@ namespace CUIDLibLib
     /// exactly; reordering members or changing a parameter type breaks the call at run time, not at
     /// compile time.
     /// </summary>
-    [ComImport, Guid("FE264397-5EDC-472A-B94A-B54779CD8D68"), TypeLibType((short) 2), ComSourceInterfaces("CUIDLibLib._ICUIDScrollBarXEvents\0\0"), ClassInterface((short) 0)]
+    [ComImport, Guid("FE264397-5EDC-472A-B94A-B54779CD8D68"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("CUIDLibLib._ICUIDScrollBarXEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
     public class CUIDScrollBarXClass : ICUIDScrollBarX, CUIDScrollBarX, _ICUIDScrollBarXEvents_Event
     {
         [DispId(1)]
@@ -147,7 +147,7 @@ namespace CUIDLibLib
         public virtual extern void SetScrollInfo([In, ComAliasName("CUIDLibLib.ScrollBarInfo")] ScrollBarInfo sbInfo, [In] bool bSysOper);
     }
 
-    [ComImport, Guid("F5655971-6597-4B9D-848B-7FB140BA53F5"), TypeLibType((short) 2), ComSourceInterfaces("CUIDLibLib._ICUIDSliderCtrlXEvents\0\0"), ClassInterface((short) 0)]
+    [ComImport, Guid("F5655971-6597-4B9D-848B-7FB140BA53F5"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("CUIDLibLib._ICUIDSliderCtrlXEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
     public class CUIDSliderCtrlXClass : ICUIDSliderCtrlX, CUIDSliderCtrlX, _ICUIDSliderCtrlXEvents_Event
     {
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -167,7 +167,7 @@ namespace CUIDLibLib
         public virtual extern void SetButtonHide([In] bool bHide);
     }
 
-    [ComImport, TypeLibType((short) 2), Guid("75EDB814-BB21-4AC1-B525-73B1466ACFE6"), ComSourceInterfaces("CUIDLibLib._ICUIDSpinCtrlXEvents\0\0"), ClassInterface((short) 0)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("75EDB814-BB21-4AC1-B525-73B1466ACFE6"), ComSourceInterfaces("CUIDLibLib._ICUIDSpinCtrlXEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
     public class CUIDSpinCtrlXClass : ICUIDSpinCtrlX, CUIDSpinCtrlX, _ICUIDSpinCtrlXEvents_Event
     {
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -184,7 +184,7 @@ namespace CUIDLibLib
         public virtual extern int GetValue();
     }
 
-    [ComImport, Guid("566FA99D-1B37-4E64-BABD-8C90DE47F2B9"), ClassInterface((short) 0), TypeLibType((short) 2)]
+    [ComImport, Guid("566FA99D-1B37-4E64-BABD-8C90DE47F2B9"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CUIDSplitButtonCtrlXClass : ICUIDSplitButtonCtrlX, CUIDSplitButtonCtrlX
     {
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -192,7 +192,7 @@ namespace CUIDLibLib
         public virtual extern CUIDControlBaseX GetBase();
     }
 
-    [ComImport, Guid("290F2E8E-C244-4F25-9B8C-FB078D97D31A"), ClassInterface((short) 0), TypeLibType((short) 2)]
+    [ComImport, Guid("290F2E8E-C244-4F25-9B8C-FB078D97D31A"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CUIDStaticXClass : ICUIDStaticX, CUIDStaticX
     {
         [DispId(1)]
@@ -203,7 +203,7 @@ namespace CUIDLibLib
         public virtual extern void SetCaption([MarshalAs(UnmanagedType.BStr), In] string bstrText);
     }
 
-    [ComImport, Guid("DFFC2B5A-D0DE-4D2B-8E4C-A5E06063061A"), TypeLibType((short) 2), ComSourceInterfaces("CUIDLibLib._ICUIDSysLinkCtrlXEvents\0\0"), ClassInterface((short) 0)]
+    [ComImport, Guid("DFFC2B5A-D0DE-4D2B-8E4C-A5E06063061A"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("CUIDLibLib._ICUIDSysLinkCtrlXEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
     public class CUIDSysLinkCtrlXClass : ICUIDSysLinkCtrlX, CUIDSysLinkCtrlX, _ICUIDSysLinkCtrlXEvents_Event
     {
         [DispId(1)]
@@ -212,7 +212,7 @@ namespace CUIDLibLib
         public virtual extern CUIDControlBaseX GetBase();
     }
 
-    [ComImport, TypeLibType((short) 2), Guid("F9E6EEF5-BB47-4CB5-96C2-9125C4CAE96C"), ComSourceInterfaces("CUIDLibLib._ICUIDTabCtrlXEvents\0\0"), ClassInterface((short) 0)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("F9E6EEF5-BB47-4CB5-96C2-9125C4CAE96C"), ComSourceInterfaces("CUIDLibLib._ICUIDTabCtrlXEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
     public class CUIDTabCtrlXClass : ICUIDTabCtrlX, CUIDTabCtrlX, _ICUIDTabCtrlXEvents_Event
     {
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -220,7 +220,7 @@ namespace CUIDLibLib
         public virtual extern CUIDControlBaseX GetBase();
     }
 
-    [ComImport, Guid("EE4DBDAF-E07B-41F1-A07A-67DC1FD19248"), TypeLibType((short) 2), ClassInterface((short) 0), ComSourceInterfaces("CUIDLibLib._ICUIDTreeCtrlXEvents\0\0")]
+    [ComImport, Guid("EE4DBDAF-E07B-41F1-A07A-67DC1FD19248"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CUIDLibLib._ICUIDTreeCtrlXEvents\0\0")]
     public class CUIDTreeCtrlXClass : ICUIDTreeCtrlX, CUIDTreeCtrlX, _ICUIDTreeCtrlXEvents_Event
     {
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -232,7 +232,7 @@ namespace CUIDLibLib
     /// Window coclass; the ComSourceInterfaces string names its event interface, and the double
     /// null terminator is how that list is ended.
     /// </summary>
-    [ComImport, Guid("E5D7BB74-93C6-45D9-8116-C4D3B21D5AAA"), TypeLibType((short) 2), ClassInterface((short) 0), ComSourceInterfaces("CUIDLibLib._ICUIDWindowEvents\0\0")]
+    [ComImport, Guid("E5D7BB74-93C6-45D9-8116-C4D3B21D5AAA"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("CUIDLibLib._ICUIDWindowEvents\0\0")]
     public class CUIDWindowClass : ICUIDWindow, CUIDWindow, _ICUIDWindowEvents_Event
     {
         /// <summary>
@@ -273,7 +273,7 @@ namespace CUIDLibLib
         public virtual extern event _ICUIDWindowEvents_OnSpinCtrlValueChangedEventHandler OnSpinCtrlValueChanged;
     }
 
-    [ComImport, Guid("3D9044F6-5620-445A-A964-1C59B14FD913"), ClassInterface((short) 0), TypeLibType((short) 2), ComSourceInterfaces("CUIDLibLib._ICUIDWindowDirectEvents\0\0")]
+    [ComImport, Guid("3D9044F6-5620-445A-A964-1C59B14FD913"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("CUIDLibLib._ICUIDWindowDirectEvents\0\0")]
     public class CUIDWindowDirectClass : ICUIDWindowDirect, CUIDWindowDirect, _ICUIDWindowDirectEvents_Event
     {
         /// <summary>

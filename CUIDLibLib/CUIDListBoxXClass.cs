@@ -4,7 +4,7 @@ namespace CUIDLibLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("78F9A1C1-8F1D-4B79-BFC6-0D991143AF41")]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("CUIDLibLib._ICUIDListBoxXEvents\0\0")]
     public class CUIDListBoxXClass : ICUIDListBoxX, CUIDListBoxX, _ICUIDListBoxXEvents_Event {

@@ -4,7 +4,7 @@ namespace CUIDLibLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("F1AD9B68-6558-43C7-A2EE-30DC20CA0B50")]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("CUIDLibLib._ICUIDListCtrlXEvents\0\0")]
     public class CUIDListCtrlXClass : ICUIDListCtrlX, CUIDListCtrlX, _ICUIDListCtrlXEvents_Event {

@@ -4,7 +4,7 @@ namespace CUIDLibLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("545E5993-7649-4AB0-867A-3E4AA676FDF2")]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("CUIDLibLib._ICUIDProgressCtrlXEvents\0\0")]
     public class CUIDProgressCtrlXClass : ICUIDProgressCtrlX, CUIDProgressCtrlX, _ICUIDProgressCtrlXEvents_Event {

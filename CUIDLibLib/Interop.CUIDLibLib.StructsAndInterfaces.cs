@@ -36,9 +36,9 @@ namespace CUIDLibLib
     /// library.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("2A939200-9020-41EE-B2BB-7192BB97C46D")]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _ICUIDWindowEvents
     {
 
