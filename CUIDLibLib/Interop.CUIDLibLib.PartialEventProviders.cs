@@ -27,7 +27,7 @@ namespace CUIDLibLib
 			// Through interop a failing HRESULT, such as a container without this event interface,
 			// throws COMException. The sink list below is then never created.
 			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmp);
-			m_ConnectionPoint = (IConnectionPoint) tmp;
+			m_ConnectionPoint = tmp;
 			// The list is created only after the connection point is found, so a null list means
 			// Init has not completed.
 			m_aEventSinkHelpers = new ArrayList();
@@ -61,7 +61,7 @@ namespace CUIDLibLib
 			// progress bar provider above.
 			Guid guid = new Guid(new byte[] { 0x84, 0x78, 0x13, 0xB3, 0xC6, 0x54, 0xE7, 0x41, 0xBD, 0x42, 0x55, 0xE6, 0xFC, 0xBC, 0x34, 0xD2 });
 			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmp);
-			m_ConnectionPoint = (IConnectionPoint) tmp;
+			m_ConnectionPoint = tmp;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -83,7 +83,7 @@ namespace CUIDLibLib
 			IConnectionPoint tmp;
 			Guid guid = new Guid(new byte[] { 0xAC, 0xF6, 0x64, 0xEB, 0xAE, 0xD5, 0xC8, 0x4D, 0xAD, 0x59, 0x33, 0x4F, 0xCC, 0x1B, 0x3D, 0x49 });
 			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmp);
-			m_ConnectionPoint = (IConnectionPoint) tmp;
+			m_ConnectionPoint = tmp;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -105,7 +105,7 @@ namespace CUIDLibLib
 			IConnectionPoint tmp;
 			Guid guid = new Guid(new byte[] { 0xB4, 0xE4, 0x87, 0xC6, 0xB3, 0x35, 0x57, 0x43, 0x8D, 0x7E, 0x5D, 0xE8, 0x15, 0xCC, 0x84, 0x94 });
 			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmp);
-			m_ConnectionPoint = (IConnectionPoint) tmp;
+			m_ConnectionPoint = tmp;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -127,7 +127,7 @@ namespace CUIDLibLib
 			IConnectionPoint tmp;
 			Guid guid = new Guid(new byte[] { 0x87, 0xE4, 0x61, 0xE9, 0x40, 0xBA, 0x7F, 0x4F, 0x9E, 0x15, 0xA2, 0x5E, 0xCD, 0xCA, 0x94, 0xE4 });
 			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmp);
-			m_ConnectionPoint = (IConnectionPoint) tmp;
+			m_ConnectionPoint = tmp;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -149,7 +149,7 @@ namespace CUIDLibLib
 			IConnectionPoint tmp;
 			Guid guid = new Guid(new byte[] { 0x03, 0xB7, 0xA9, 0xF5, 0x0C, 0xA4, 0x5A, 0x4D, 0x9D, 0xE8, 0xA6, 0xFB, 0x2D, 0x97, 0xD8, 0xEA });
 			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmp);
-			m_ConnectionPoint = (IConnectionPoint) tmp;
+			m_ConnectionPoint = tmp;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

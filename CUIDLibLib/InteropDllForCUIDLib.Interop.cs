@@ -14,7 +14,7 @@ namespace CUIDLibLib {
             // A failing HRESULT surfaces here as an exception before either field is assigned. The
             // provider then stays unconnected, so a later call retries Init.
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             // The sink list is created only here, so it exists exactly when m_ConnectionPoint
             // does.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -78,7 +78,7 @@ namespace CUIDLibLib {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             System.Guid guid = new System.Guid(new byte[] { 0xc5, 0xa8, 0x97, 0x23, 0x6f, 0x57, 0xe5, 0x4d, 0xb5, 0xb2, 0x42, 0x40, 0x12, 0x93, 0x2c, 0xee });
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -126,7 +126,7 @@ namespace CUIDLibLib {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             System.Guid guid = new System.Guid(new byte[] { 0x26, 0x41, 0x62, 0xb0, 0xc4, 0xa3, 0x87, 0x4c, 0xbb, 0x5f, 0xe0, 0x97, 0xc7, 0xb1, 0x56, 0x47 });
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -174,7 +174,7 @@ namespace CUIDLibLib {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             System.Guid guid = new System.Guid(new byte[] { 0x9c, 0xda, 0xa1, 0x21, 0x54, 0x1a, 0x85, 0x44, 0xa1, 0xd3, 0x0e, 0x09, 0xa6, 0xbd, 0xaf, 0x09 });
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -222,7 +222,7 @@ namespace CUIDLibLib {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             System.Guid guid = new System.Guid(new byte[] { 0xf9, 0x43, 0xf7, 0x35, 0x60, 0xd5, 0xa0, 0x4e, 0x8e, 0x58, 0x44, 0x94, 0x87, 0x3a, 0x2c, 0x55 });
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -270,7 +270,7 @@ namespace CUIDLibLib {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             System.Guid guid = new System.Guid(new byte[] { 0x64, 0x21, 0xb6, 0x02, 0x5a, 0x90, 0x48, 0x43, 0x85, 0xa6, 0x2b, 0x79, 0x3b, 0x20, 0x5c, 0xf9 });
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -318,7 +318,7 @@ namespace CUIDLibLib {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             System.Guid guid = new System.Guid(new byte[] { 0x46, 0xbc, 0x1c, 0xee, 0xfc, 0x97, 0x96, 0x4d, 0x97, 0xd1, 0xc9, 0x68, 0x45, 0xda, 0xc3, 0xbe });
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -366,7 +366,7 @@ namespace CUIDLibLib {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             System.Guid guid = new System.Guid(new byte[] { 0x1a, 0x80, 0x86, 0x83, 0x1b, 0x6f, 0x03, 0x48, 0xa3, 0xe2, 0xb2, 0xf2, 0xab, 0x11, 0x96, 0x80 });
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -414,7 +414,7 @@ namespace CUIDLibLib {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             System.Guid guid = new System.Guid(new byte[] { 0x12, 0xe1, 0x96, 0x75, 0x7e, 0xd9, 0x84, 0x48, 0xa1, 0xce, 0x9a, 0xe2, 0xeb, 0x8f, 0x0b, 0xb1 });
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -463,7 +463,7 @@ namespace CUIDLibLib {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             System.Guid guid = new System.Guid(new byte[] { 0x00, 0x92, 0x93, 0x2a, 0x20, 0x90, 0xee, 0x41, 0xb2, 0xbb, 0x71, 0x92, 0xbb, 0x97, 0xc4, 0x6d });
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -765,7 +765,7 @@ namespace CUIDLibLib {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             System.Guid guid = new System.Guid(new byte[] { 0x4f, 0x95, 0x0f, 0x46, 0xe2, 0xcf, 0xef, 0x41, 0xb3, 0x81, 0x84, 0x4b, 0xbf, 0xdb, 0xee, 0x76 });
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
