@@ -131,14 +131,14 @@ namespace CUIDLibLib
         public _ICUIDWindowEvents_OnSizeEventHandler m_OnSizeDelegate;
         public _ICUIDWindowEvents_OnSpinCtrlValueChangedEventHandler m_OnSpinCtrlValueChangedDelegate;
 
-        public void OnButtonClick(string a)
+        public void OnButtonClick(string bstrName)
         {
             // Copying the delegate field to a local before the null test means a handler cleared
             // by another thread between the test and the call cannot cause a null invocation.
             _ICUIDWindowEvents_OnButtonClickEventHandler eventHandler = this.m_OnButtonClickDelegate;
             if (eventHandler != null)
             {
-                eventHandler(a);
+                eventHandler(bstrName);
                 return;
             }
         }
@@ -154,25 +154,24 @@ namespace CUIDLibLib
         }
 
         /// <summary>
-        /// The three integers are passed through in the same order; this code gives them no meaning
-        /// and does no range checking.
+        /// The three integers are passed through in the same order, with no range checking.
         /// </summary>
-        public void OnSize(int a, int b, int c)
+        public void OnSize(int nType, int nNewWidth, int nNewHeight)
         {
             _ICUIDWindowEvents_OnSizeEventHandler eventHandler = this.m_OnSizeDelegate;
             if (eventHandler != null)
             {
-                eventHandler(a, b, c);
+                eventHandler(nType, nNewWidth, nNewHeight);
                 return;
             }
         }
 
-        public void OnSpinCtrlValueChanged(int a, string b)
+        public void OnSpinCtrlValueChanged(int nValue, string bstrName)
         {
             _ICUIDWindowEvents_OnSpinCtrlValueChangedEventHandler eventHandler = this.m_OnSpinCtrlValueChangedDelegate;
             if (eventHandler != null)
             {
-                eventHandler(a, b);
+                eventHandler(nValue, bstrName);
                 return;
             }
         }

@@ -19,15 +19,14 @@ string line;
 while ((line = Console.ReadLine()) != null)
 {
     string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-    int a = 0, b = 0, c = 0;
     if (words.Length == 1 && words[0] == "init")
         window.RaiseInitialize();
     else if (words.Length == 2 && words[0] == "click")
         window.RaiseButtonClick(words[1]);
-    else if (words.Length == 4 && words[0] == "size" && int.TryParse(words[1], out a) && int.TryParse(words[2], out b) && int.TryParse(words[3], out c))
-        window.RaiseSize(a, b, c);
-    else if (words.Length == 3 && words[0] == "spin" && int.TryParse(words[1], out a))
-        window.RaiseSpinCtrlValueChanged(a, words[2]);
+    else if (words.Length == 4 && words[0] == "size" && int.TryParse(words[1], out int type) && int.TryParse(words[2], out int width) && int.TryParse(words[3], out int height))
+        window.RaiseSize(type, width, height);
+    else if (words.Length == 3 && words[0] == "spin" && int.TryParse(words[1], out int value))
+        window.RaiseSpinCtrlValueChanged(value, words[2]);
     else
         Console.Error.WriteLine($"skipped: {line}");
 }
